@@ -1,0 +1,46 @@
+// Shared set-up for the tests: each starts from an empty scene, no saved values and the game's
+// statics at their first values, and builds what it needs as a scene would.
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public abstract class GameTest
+{
+	protected GameTest()
+	{
+		Engine.Reset();
+		PlayerPrefs.DeleteAll();
+		AnimTriggers.ask = 0;
+		ZombieAI.zombikes = ZombieAI.zombikesyirmi = ZombieAI.zombikesotuz = 0;
+		ZombieAI.hasar = 1;
+		PlayerHealth.startingHealth = 5;
+		capsuletrue.para = 0;
+	}
+
+	// The player as the level scenes hold it.
+	protected static GameObject Player()
+	{
+		var player = new GameObject("player") { tag = "Player" };
+		player.AddComponent<Collider>();
+		player.AddComponent<Rigidbody>();
+		player.AddComponent<Animator>();
+		player.AddComponent<AudioSource>();
+		player.AddComponent<PlayerHealth>();
+		player.AddComponent<BotControlScript>();
+		return player;
+	}
+
+	protected static GameObject Thing(string name, string tag = "Untagged")
+	{
+		var go = new GameObject(name) { tag = tag };
+		go.AddComponent<Collider>();
+		return go;
+	}
+
+	protected static int Logged(string line)
+	{
+		return Engine.Log.Count(l => l == line);
+	}
+}
