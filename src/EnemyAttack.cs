@@ -67,7 +67,7 @@ public class EnemyAttack : MonoBehaviour
     void Attack()
     {
         // Reset the timer.
-        timer = 0.1f;
+        timer = 0f;
 
         // If the player has health to lose...
         if(playerHealth.currentHealth>0)

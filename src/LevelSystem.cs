@@ -170,7 +170,7 @@ public class LevelSystem : MonoBehaviour {
 			nextLevel[17].collider.enabled = false;
 		}
 
-		if(PlayerPrefs.GetInt("Sokak2") == 1){
+		if(PlayerPrefs.GetInt("sokak2") == 1){
 			nextLevel[18].renderer.enabled = true;
 			nextLevel[18].collider.enabled = true;
 			nextLevel[17].gameObject.SetActive(false);

@@ -91,7 +91,7 @@ public class PlayerHealth : MonoBehaviour {
 		GUI.Button (new Rect (0, 0, 550, 250), string.Empty);
 		GUI.BeginGroup (new Rect (180, 110, healthBarLength, 25));
 		GUI.Box (new Rect (10, 0, healthBarLength, 25),bgImage);
-		GUI.BeginGroup (new Rect (10, 0, (currentHealth/startingHealth)*healthBarLength, 100));
+		GUI.BeginGroup (new Rect (10, 0, (currentHealth/(float)startingHealth)*healthBarLength, 100));
 		GUI.Box (new Rect (0, 0, healthBarLength, 30), fgImage);
 		GUI.EndGroup ();
 		GUI.EndGroup ();

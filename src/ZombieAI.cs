@@ -34,7 +34,7 @@ public class ZombieAI : MonoBehaviour {
 	void Start () 
 	{
 		if (zombikesonluk) 
-			zombikes = 50;
+			zombikes = 10;
 		if (zombikesyirmilik)
 			zombikesyirmi = 20;
 		if (zombikesotuzluk)

@@ -32,6 +32,24 @@ public abstract class GameTest
 		return player;
 	}
 
+	// A zombie as the spawner's prefab holds it, with the mesh its death shows.
+	protected static GameObject Zombie(GameObject player, Vector3 position)
+	{
+		var zombie = Thing("zombie", "Enemy");
+		zombie.transform.position = position;
+		zombie.AddComponent<Animator>();
+		zombie.AddComponent<AudioSource>();
+		zombie.AddComponent<NavMeshAgent>();
+		var attack = zombie.AddComponent<EnemyAttack>();
+		attack.target = player.transform;
+		attack.zombieatak = new AudioClip { name = "bite" };
+		var ai = zombie.AddComponent<ZombieAI>();
+		ai.Obj = new GameObject("corpse");
+		ai.Obj.AddComponent<MeshRenderer>();
+		ai.zombiol = new AudioClip { name = "zombiol" };
+		return zombie;
+	}
+
 	protected static GameObject Thing(string name, string tag = "Untagged")
 	{
 		var go = new GameObject(name) { tag = tag };
