@@ -71,4 +71,108 @@ public class ZombieTests : GameTest
 		Engine.Run(0.2f);
 		Assert.Equal(1, Logged("destroy zombie"));
 	}
+
+	class Spawned : MonoBehaviour
+	{
+		public static int count;
+
+		void Awake() { count++; }
+	}
+
+	[Fact]
+	public void ZombiesSpawnAtASpawnPointUntilThePlayerDies()
+	{
+		var player = Player();
+		var prefab = new GameObject("walker") { tag = "Enemy" };
+		prefab.AddComponent<Spawned>();
+		prefab.SetActive(false);
+		var point = new GameObject("point");
+		point.transform.position = new Vector3(7, 0, 0);
+		var manager = new GameObject("manager").AddComponent<EnemyManager>();
+		manager.playerHealth = player.GetComponent<PlayerHealth>();
+		manager.enemy = prefab;
+		manager.spawnTime = 1;
+		manager.spawnPoints = new[] { point.transform };
+		Spawned.count = 0;
+
+		Engine.Run(2.1f);
+		Assert.Equal(2, Spawned.count);
+		Assert.Equal(7, GameObject.FindGameObjectWithTag("Enemy").transform.position.x);
+
+		manager.playerHealth.TakeDamage(5);
+		Engine.Run(2f);
+		Assert.Equal(2, Spawned.count);
+	}
+
+	[Fact]
+	public void TheSwordKillsZombiesClangsAndBreaksTheLock()
+	{
+		var player = Player();
+		var zombie = Zombie(player, new Vector3(0, 0, 5));
+		var sword = Thing("sword");
+		sword.AddComponent<AudioSource>();
+		var anim = sword.AddComponent<Animator>();
+		var blade = sword.AddComponent<silah>();
+		blade.blood2 = sword.AddComponent<ParticleSystem>();
+		blade.kilic = new AudioClip { name = "kilic" };
+		blade.zombiehasar = new AudioClip { name = "zombiehasar" };
+		blade.swordmetal = new AudioClip { name = "metal" };
+		var doorway = Thing("door");
+		doorway.AddComponent<Animator>();
+		doorway.AddComponent<AudioSource>();
+		var brokenDoor = doorway.AddComponent<door>();
+		var lockObj = Thing("lock", "Lock");
+		lockObj.transform.parent = doorway.transform;
+		Engine.Frame();
+
+		Engine.Touch(sword, zombie);
+		Assert.True(zombie.GetComponent<Animator>().GetBool("Death"));
+		Assert.True(blade.blood2.isPlaying);
+		Assert.Equal(1, Logged("sound zombiehasar"));
+
+		Engine.Touch(sword, Thing("barrel", "ses"));
+		Assert.Equal(2, Logged("sound kilic"));
+
+		Engine.Touch(sword, lockObj);
+		Assert.Equal(4, brokenDoor.brkdoor);
+		Assert.Equal(1, Logged("sound metal"));
+
+		anim.SetBool("kick", true);
+		Engine.Touch(sword, Thing("latch", "Lock"));
+		Assert.False(anim.GetBool("kick"));
+		Assert.Equal(4, brokenDoor.brkdoor);
+	}
+
+	[Fact]
+	public void FootstepsPlayOnlyWhileMoving()
+	{
+		var sword = Thing("sword");
+		sword.AddComponent<AudioSource>();
+		sword.AddComponent<silah>().kos = new AudioClip { name = "kos" };
+		Engine.Run(1f);
+		Assert.Equal(0, Logged("sound kos"));
+
+		Engine.Hold("Horizontal", 1);
+		Engine.Run(1f);
+		Assert.Equal(2, Logged("sound kos"));
+	}
+
+	[Fact]
+	public void ASwordTouchMakesTheZombieBleed()
+	{
+		var body = Thing("body");
+		body.AddComponent<AudioSource>();
+		var effect = body.AddComponent<bloodeffect>();
+		effect.blood2 = body.AddComponent<ParticleSystem>();
+		effect.kilic = new AudioClip { name = "kilic" };
+		effect.zombiehasar = new AudioClip { name = "zombiehasar" };
+		Engine.Frame();
+
+		Engine.Touch(body, Thing("stick"));
+		Assert.False(effect.blood2.isPlaying);
+
+		Engine.Touch(body, Thing("sword", "kilic"));
+		Assert.True(effect.blood2.isPlaying);
+		Assert.Equal(new[] { "sound kilic", "sound zombiehasar" }, Engine.Log);
+	}
 }
