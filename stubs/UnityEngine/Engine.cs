@@ -79,7 +79,7 @@ namespace UnityEngine
 
 		public static void Reset()
 		{
-			scene.Clear(); invokes.Clear(); coroutines.Clear(); destroys.Clear();
+			Clear();
 			Drawn.Clear(); Log.Clear(); held.Clear();
 			click = level = null;
 			Time.time = Time.deltaTime = 0;
@@ -98,10 +98,15 @@ namespace UnityEngine
 		static void Load()
 		{
 			string name = level;
-			scene.Clear(); invokes.Clear(); coroutines.Clear(); destroys.Clear();
+			Clear();
 			level = null;
 			Action build;
 			if (Scenes.TryGetValue(name, out build)) build();
+		}
+
+		static void Clear()
+		{
+			scene.Clear(); invokes.Clear(); coroutines.Clear(); destroys.Clear();
 		}
 
 		static List<MonoBehaviour> Behaviours()
