@@ -798,8 +798,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui1", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -821,8 +821,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui2", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -846,8 +846,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui3", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -871,8 +871,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui4", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -895,8 +895,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui5", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -914,8 +914,8 @@ public class Mainmenu : MonoBehaviour
                 bonus1 = false;
                 capsuletrue.para += 600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus1", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -933,8 +933,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui6", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -957,8 +957,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui7", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -981,8 +981,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui8", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1005,8 +1005,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui9", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1029,8 +1029,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui10", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1048,8 +1048,8 @@ public class Mainmenu : MonoBehaviour
                 bonus2 = false;
                 capsuletrue.para += 1100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus2", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1067,8 +1067,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui11", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1091,8 +1091,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui12", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1115,8 +1115,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui13", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1143,8 +1143,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui14", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1167,8 +1167,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui15", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1186,8 +1186,8 @@ public class Mainmenu : MonoBehaviour
                 bonus3 = false;
                 capsuletrue.para += 1600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus3", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1205,8 +1205,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui16", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1229,8 +1229,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui17", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1253,8 +1253,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui18", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1278,8 +1278,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui19", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1302,8 +1302,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui20", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1321,8 +1321,8 @@ public class Mainmenu : MonoBehaviour
                 bonus4 = false;
                 capsuletrue.para += 2100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus4", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1339,8 +1339,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui21", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1362,8 +1362,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui22", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1385,8 +1385,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui23", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1412,8 +1412,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui24", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1435,8 +1435,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui25", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1454,8 +1454,8 @@ public class Mainmenu : MonoBehaviour
                 bonus5 = false;
                 capsuletrue.para += 2600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus5", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1473,8 +1473,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui26", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1497,8 +1497,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui27", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1522,8 +1522,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui28", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1547,8 +1547,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui29", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1571,8 +1571,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui30", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1590,8 +1590,8 @@ public class Mainmenu : MonoBehaviour
                 bonus6 = false;
                 capsuletrue.para += 3100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus6", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1609,8 +1609,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui31", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1633,8 +1633,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui32", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1657,8 +1657,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui33", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1684,8 +1684,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui34", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1707,8 +1707,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui35", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1726,8 +1726,8 @@ public class Mainmenu : MonoBehaviour
                 bonus7 = false;
                 capsuletrue.para += 3600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus7", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1745,8 +1745,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui36", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1769,8 +1769,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui37", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1792,8 +1792,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui38", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1817,8 +1817,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui39", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1841,8 +1841,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui40", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1860,8 +1860,8 @@ public class Mainmenu : MonoBehaviour
                 bonus8 = false;
                 capsuletrue.para += 4100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus8", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -1878,8 +1878,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui41", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1901,8 +1901,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui42", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1925,8 +1925,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui43", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1952,8 +1952,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui44", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1976,8 +1976,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui45", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -1995,8 +1995,8 @@ public class Mainmenu : MonoBehaviour
                 bonus9 = false;
                 capsuletrue.para += 4600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus9", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2014,8 +2014,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui46", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2038,8 +2038,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui47", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2061,8 +2061,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui48", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2086,8 +2086,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui49", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2110,8 +2110,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui50", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2129,8 +2129,8 @@ public class Mainmenu : MonoBehaviour
                 bonus10 = false;
                 capsuletrue.para += 5100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus10", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2148,8 +2148,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui51", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2172,8 +2172,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui52", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2196,8 +2196,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui53", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2223,8 +2223,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui54", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2247,8 +2247,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui55", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2266,8 +2266,8 @@ public class Mainmenu : MonoBehaviour
                 bonus11 = false;
                 capsuletrue.para += 5600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus11", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2285,8 +2285,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui56", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2309,8 +2309,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui57", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2333,8 +2333,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui58", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2358,8 +2358,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui59", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2382,8 +2382,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui60", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2401,8 +2401,8 @@ public class Mainmenu : MonoBehaviour
                 bonus12 = false;
                 capsuletrue.para += 6100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus12", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2420,8 +2420,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui61", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2444,8 +2444,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui62", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2468,8 +2468,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui63", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2492,8 +2492,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui64", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2516,8 +2516,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui65", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2535,8 +2535,8 @@ public class Mainmenu : MonoBehaviour
                 bonus13 = false;
                 capsuletrue.para += 6600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus13", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2554,8 +2554,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui66", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2578,8 +2578,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui67", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2602,8 +2602,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui68", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2627,8 +2627,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui69", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2651,8 +2651,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui70", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2670,8 +2670,8 @@ public class Mainmenu : MonoBehaviour
                 bonus14 = false;
                 capsuletrue.para += 7100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus14", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2689,8 +2689,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui71", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2713,8 +2713,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui72", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2736,8 +2736,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui73", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2761,8 +2761,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui74", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2785,8 +2785,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui75", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2804,8 +2804,8 @@ public class Mainmenu : MonoBehaviour
                 bonus15 = false;
                 capsuletrue.para += 7600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus15", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2823,8 +2823,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui76", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2847,8 +2847,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui77", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2871,8 +2871,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui78", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2895,8 +2895,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui79", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2919,8 +2919,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui80", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2938,8 +2938,8 @@ public class Mainmenu : MonoBehaviour
                 bonus16 = false;
                 capsuletrue.para += 8100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus16", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -2957,8 +2957,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui81", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -2981,8 +2981,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui82", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3005,8 +3005,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui83", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3031,8 +3031,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui84", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3055,8 +3055,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui85", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3074,8 +3074,8 @@ public class Mainmenu : MonoBehaviour
                 bonus17 = false;
                 capsuletrue.para += 8600;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus17", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -3093,8 +3093,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui86", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3117,8 +3117,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui87", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3140,8 +3140,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui88", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3165,8 +3165,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui89", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3189,8 +3189,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui90", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3208,8 +3208,8 @@ public class Mainmenu : MonoBehaviour
                 bonus18 = false;
                 capsuletrue.para += 9100;
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("bonus18", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
         }
@@ -3227,8 +3227,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     PlayerHealth.startingHealth++;
                     PlayerPrefs.SetInt("HealthUp", PlayerHealth.startingHealth);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("gui91", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3266,8 +3266,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar1", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3289,8 +3289,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar2", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3312,8 +3312,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar3", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3336,8 +3336,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar4", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3362,8 +3362,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar5", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3381,8 +3381,8 @@ public class Mainmenu : MonoBehaviour
                 PlayerPrefs.SetInt("paradus", capsuletrue.para);
                 hbonus1 = false;
                 
-                PlayerPrefs.Save();
                 PlayerPrefs.SetInt("hbonus1", 1);
+                PlayerPrefs.Save();
                 Application.LoadLevel("reklamlar");
             }
 
@@ -3402,8 +3402,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar6", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3427,8 +3427,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar7", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3452,8 +3452,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar8", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {
@@ -3476,8 +3476,8 @@ public class Mainmenu : MonoBehaviour
                     PlayerPrefs.SetInt("paradus", capsuletrue.para);
                     ZombieAI.hasar++;
                     PlayerPrefs.SetInt("hasarver", ZombieAI.hasar);
-                    PlayerPrefs.Save();
                     PlayerPrefs.SetInt("hasar9", 1);
+                    PlayerPrefs.Save();
                 }
                 else
                 {

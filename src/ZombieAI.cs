@@ -78,7 +78,7 @@ public class ZombieAI : MonoBehaviour {
 	{
 		mesafe = Vector3.Distance (transform.position, target.position);
 		// Beyond 0.95 units the zombie keeps chasing unless dead; inside that distance it stops
-		// and attacks.
+		// and, unless dead, attacks.
 		if (mesafe > 0.95f) 
 		{
 			if(!ol)
@@ -96,7 +96,7 @@ public class ZombieAI : MonoBehaviour {
 		else 
 		{
 			nav.Stop ();
-			anim.SetBool ("Attack", true);
+			anim.SetBool ("Attack", !ol);
 		}
 		// Past saldirimesafesiuzak the agent is stopped again, so only players within that range
 		// get chased.

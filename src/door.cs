@@ -47,10 +47,11 @@ void OnTriggerEnter(Collider other) {
 }
 	/// <summary>
 	/// With the default 5, the fifth hit brings brkdoor to 0, disables the collider and plays the
-	/// break.
+	/// break; later hits do nothing.
 	/// </summary>
 	void brokendoor()
 	{
+		if (brk) return;
 		brkdoor--;
 		if (brkdoor < 1) 
 		{
