@@ -13,7 +13,7 @@ public class PlayerHealth : MonoBehaviour {
 	public Texture2D bgImage;
 	public Texture2D fgImage;
 	public float healthBarLength;
-	private BotControlScript Light;
+	private BotControlScript botControl;
 	public AudioClip hasar;
 	public AudioClip hasar2;
 	private Animator anim;
@@ -23,7 +23,7 @@ public class PlayerHealth : MonoBehaviour {
 	{
 		PlayerPrefs.GetInt ("startingHealth");
 		healthBarLength = Screen.width / 2;
-		Light = GetComponent< BotControlScript > ();
+		botControl = GetComponent< BotControlScript > ();
 		anim = GetComponent<Animator> ();
 		currentHealth = startingHealth;
 	}
@@ -67,7 +67,7 @@ public class PlayerHealth : MonoBehaviour {
 			anim.SetBool ("jumpup", false);
 			anim.SetFloat("Speed",0);
 			anim.SetFloat ("Direction",0);
-			Light.enabled=!Light.enabled;
+			botControl.enabled=!botControl.enabled;
 			audio.PlayOneShot (hasar2);
 			anim.SetTrigger ("dead");
 			StartCoroutine(olme());
