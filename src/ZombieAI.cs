@@ -7,7 +7,7 @@
 using UnityEngine;
 
 public class ZombieAI : MonoBehaviour {
-	private EnemyAttack zombiedead;
+	private EnemyAttack enemyAttack;
 	private Animator anim;
 	private NavMeshAgent nav;
 	public GameObject Obj;
@@ -39,7 +39,7 @@ public class ZombieAI : MonoBehaviour {
 			zombikesyirmi = 20;
 		if (zombikesotuzluk)
 			zombikesotuz = 30;
-				zombiedead = GetComponent<EnemyAttack> ();
+				enemyAttack = GetComponent<EnemyAttack> ();
 		MeshRenderer rendr = Obj.GetComponent<MeshRenderer> ();
 				rendr.enabled = false;
 				target = GameObject.FindWithTag ("Player").transform;
@@ -59,7 +59,7 @@ public class ZombieAI : MonoBehaviour {
 
 		if (can<1) 
 		{
-			zombiedead.enabled=!zombiedead.enabled;
+			enemyAttack.enabled=!enemyAttack.enabled;
 			collider.enabled=false;
 			audio.PlayOneShot(zombiol);
 			anim.SetBool ("Attack", false);
