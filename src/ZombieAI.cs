@@ -40,8 +40,7 @@ public class ZombieAI : MonoBehaviour {
 		if (zombikesotuzluk)
 			zombikesotuz = 30;
 				enemyAttack = GetComponent<EnemyAttack> ();
-		MeshRenderer rendr = Obj.GetComponent<MeshRenderer> ();
-				rendr.enabled = false;
+				Obj.GetComponent<MeshRenderer> ().enabled = false;
 				target = GameObject.FindWithTag ("Player").transform;
 				nav = GetComponent<NavMeshAgent> ();
 				anim = GetComponent<Animator> ();
