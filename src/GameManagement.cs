@@ -70,14 +70,14 @@ public class GameManagement : MonoBehaviour
         // overlap.
         if (guilabelonluk)
         {
-            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + AnimTriggers.ask + "");
+            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + AnimTriggers.ask);
         }
 
         if (guilabelyirmilik)
         {
 
            
-                GUI.Label(new Rect(0, 50, 900, 900), "\t: " + AnimTriggers.ask + "");
+                GUI.Label(new Rect(0, 50, 900, 900), "\t: " + AnimTriggers.ask);
             
 
         }
@@ -86,26 +86,26 @@ public class GameManagement : MonoBehaviour
         {
 
            
-                GUI.Label(new Rect(0, 50, 900, 900), "\t: " + AnimTriggers.ask + "");
+                GUI.Label(new Rect(0, 50, 900, 900), "\t: " + AnimTriggers.ask);
            
 
         }
 
         if (zombikesonluk)
         {
-            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + ZombieAI.zombikes + "");
+            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + ZombieAI.zombikes);
 
 
         }
         if (zombikesyirmilik)
         {
-            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + ZombieAI.zombikesyirmi + "");
+            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + ZombieAI.zombikesyirmi);
 
 
         }
         if (zombikesotuzluk)
         {
-            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + ZombieAI.zombikesotuz + "");
+            GUI.Label(new Rect(0, 50, 900, 900), "\t: " + ZombieAI.zombikesotuz);
 
 
         }
